@@ -201,7 +201,7 @@ namespace IpDns
         /// </summary>
         private void LoadSetting(String ad)
         {
-            if(rKey.GetSubKeyNames().Contains(ad))
+            if(rKey.GetSubKeyNames().Contains(ad, StringComparer.OrdinalIgnoreCase))
             {
                 try
                 {
@@ -526,7 +526,7 @@ namespace IpDns
                     MessageBox.Show("Lütfen kaydedilecek ayar ismini belirtiniz.", "Boş Değer Girdiniz");
                     return;
                 }
-                else if (rKey.GetSubKeyNames().Contains(ad))
+                else if (rKey.GetSubKeyNames().Contains(ad, StringComparer.OrdinalIgnoreCase))
                 {
                     MessageBox.Show("Aynı adda bir ayar var. Ayarı düzenlemek istiyorsanız düzenle butonunu kullanınız.", "Geçersiz Ad");
                     return;
