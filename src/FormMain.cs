@@ -191,7 +191,7 @@ namespace IpDns
                 reg.SetValue("DNS1", txtDNS1.Text);
                 reg.SetValue("DNS2", txtDNS2.Text);
             }
-
+            reg.Close();
         }
 
         /// <summary>
@@ -226,6 +226,7 @@ namespace IpDns
                         txtDNS1.Text = reg.GetValue("DNS1", txtDNS1.Text).ToString();
                         txtDNS2.Text = reg.GetValue("DNS2", txtDNS2.Text).ToString();
                     }
+                    reg.Close();
                 }
                 catch (Exception ex)
                 {
@@ -417,7 +418,7 @@ namespace IpDns
                     return new string[7] { ipAdrr[0], subnet[0], gateway[0], 
                                            DnsServers[0], DnsServers[1], 
                                            packet["DHCPEnabled"].ToString(),
-                                           (packet["DHCPServer"].ToString()
+                                           ((string)packet["DHCPServer"]
                                             == DnsServers[0].ToString()
                                             && DnsServers[1] == null).ToString()
                     };

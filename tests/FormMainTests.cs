@@ -24,7 +24,7 @@ namespace IpDns.Tests
     <DHCPServer>192.168.1.1</DHCPServer><IPAddress><Value>192.168.1.34</Value></IPAddress><IPSubnet><Value>255.255.255.0</Value></IPSubnet>
     <DefaultIPGateway><Value>192.168.1.1</Value></DefaultIPGateway><DNSServerSearchOrder><Value>192.168.1.1</Value></DNSServerSearchOrder></Win32_NetworkAdapterConfiguration>
   <Win32_NetworkAdapterConfiguration><Description>Sabit</Description><IPEnabled type='boolean'>true</IPEnabled><DHCPEnabled type='boolean'>false</DHCPEnabled>
-    <DHCPServer>10.0.0.1</DHCPServer><IPAddress><Value>10.0.0.20</Value></IPAddress><IPSubnet><Value>255.255.255.0</Value></IPSubnet>
+    <IPAddress><Value>10.0.0.20</Value></IPAddress><IPSubnet><Value>255.255.255.0</Value></IPSubnet>
     <DefaultIPGateway><Value>10.0.0.1</Value></DefaultIPGateway><DNSServerSearchOrder><Value>8.8.8.8</Value><Value>8.8.4.4</Value></DNSServerSearchOrder></Win32_NetworkAdapterConfiguration>
 </Adapters>");
         readonly List<string> messages = new List<string>();

@@ -91,6 +91,7 @@ namespace System.Management
                     this["IPAddress"] = inParameters["IPAddress"];
                     this["IPSubnet"] = inParameters["SubnetMask"];
                     this["DHCPEnabled"] = false;
+                    this["DHCPServer"] = null;
                     break;
                 case "SetGateways":
                     this["DefaultIPGateway"] = inParameters["DefaultIPGateway"];
