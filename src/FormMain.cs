@@ -124,7 +124,7 @@ namespace IpDns
         {
             // Only digits, '.' and backspace get through. Pasted text is not filtered here, which
             // is why txtControl runs again on leave and before saving.
-            if((e.KeyChar >= 48 && e.KeyChar <= 57 || e.KeyChar == (char)46 || e.KeyChar == (char)8))
+            if(e.KeyChar >= '0' && e.KeyChar <= '9' || e.KeyChar == '.' || e.KeyChar == '\b')
             {
                 e.Handled = false;
             }
