@@ -138,7 +138,6 @@ namespace IpDns
         private Boolean txtControl(string txt)
         {
             if (txt == "") return true;
-            Boolean chck = true;
             string[] arr = txt.Split('.');
             if (arr.Length != 4)
             {
@@ -148,12 +147,12 @@ namespace IpDns
             foreach (string str in arr)
             {
                 int val;
-                if (!int.TryParse(str, out val) || ((val > 255 || val < 0) && chck))
+                if (!int.TryParse(str, out val) || val > 255 || val < 0)
                 {
                     return false;
                 }
             }
-            return chck;
+            return true;
         }
 
         private Boolean checkAll()
