@@ -349,11 +349,8 @@ namespace IpDns
             foreach (ManagementObject packet in manag)
             {
                 if (!(Boolean)packet["IPEnabled"] || packet["Description"].ToString() != txtArabirim.Text) continue;
-                ManagementBaseObject setIP;
                 ManagementBaseObject newIP;
                 ManagementBaseObject newGate;
-
-                ManagementBaseObject gateway;
                 try
                 {
                     newIP = packet.GetMethodParameters("EnableStatic");
@@ -362,8 +359,8 @@ namespace IpDns
                     newGate["GatewayCostMetric"] = new int[] { 1 };
                     newIP["IPAddress"] = new string[] { IPAddress };
                     newIP["SubnetMask"] = new string[] { SubnetMask };
-                    setIP = packet.InvokeMethod("EnableStatic", newIP, null);
-                    gateway = packet.InvokeMethod("SetGateways", newGate, null);
+                    packet.InvokeMethod("EnableStatic", newIP, null);
+                    packet.InvokeMethod("SetGateways", newGate, null);
                     return true;
                 }
                 catch(Exception ex)
