@@ -346,21 +346,21 @@ namespace IpDns
             ManagementClass managClass = new ManagementClass("Win32_NetworkAdapterConfiguration");
             ManagementObjectCollection manag = managClass.GetInstances();
             
-            foreach (ManagementObject packet in manag)
+            foreach (ManagementObject config in manag)
             {
-                if (!(Boolean)packet["IPEnabled"] || packet["Description"].ToString() != txtArabirim.Text) continue;
+                if (!(Boolean)config["IPEnabled"] || config["Description"].ToString() != txtArabirim.Text) continue;
                 ManagementBaseObject newIP;
                 ManagementBaseObject newGate;
                 try
                 {
-                    newIP = packet.GetMethodParameters("EnableStatic");
-                    newGate = packet.GetMethodParameters("SetGateways");
+                    newIP = config.GetMethodParameters("EnableStatic");
+                    newGate = config.GetMethodParameters("SetGateways");
                     newGate["DefaultIPGateway"] = new string[] { Gateway };
                     newGate["GatewayCostMetric"] = new int[] { 1 };
                     newIP["IPAddress"] = new string[] { IPAddress };
                     newIP["SubnetMask"] = new string[] { SubnetMask };
-                    packet.InvokeMethod("EnableStatic", newIP, null);
-                    packet.InvokeMethod("SetGateways", newGate, null);
+                    config.InvokeMethod("EnableStatic", newIP, null);
+                    config.InvokeMethod("SetGateways", newGate, null);
                     return true;
                 }
                 catch(Exception ex)
@@ -377,15 +377,15 @@ namespace IpDns
         {
             ManagementClass managClass = new ManagementClass("Win32_NetworkAdapterConfiguration");
             ManagementObjectCollection manag = managClass.GetInstances();
-            foreach (ManagementObject packet in manag)
+            foreach (ManagementObject config in manag)
             {
-                if (!(Boolean)packet["IPEnabled"] || packet["Description"].ToString() != txtArabirim.Text) continue;
+                if (!(Boolean)config["IPEnabled"] || config["Description"].ToString() != txtArabirim.Text) continue;
                 try
                 {
-                    String[] ipAdrr = (string[])packet["IpAddress"];
-                    String[] subnet = (string[])packet["IPSubNet"];
-                    String[] gateway = (string[])packet["DefaultIPGateway"];
-                    String[] dnsServer = (string[])packet["DNSServerSearchOrder"];
+                    String[] ipAdrr = (string[])config["IpAddress"];
+                    String[] subnet = (string[])config["IPSubNet"];
+                    String[] gateway = (string[])config["DefaultIPGateway"];
+                    String[] dnsServer = (string[])config["DNSServerSearchOrder"];
                     // Always two slots, so the return array keeps a fixed shape whether the
                     // adapter reports zero, one or more DNS servers. Servers beyond the second are
                     // dropped.
@@ -413,8 +413,8 @@ namespace IpDns
                     // flag, DNS-auto flag, and FormMain_Load reads it by these fixed indexes.
                     return new string[7] { ipAdrr[0], subnet[0], gateway[0], 
                                            DnsServers[0], DnsServers[1], 
-                                           packet["DHCPEnabled"].ToString(),
-                                           ((string)packet["DHCPServer"]
+                                           config["DHCPEnabled"].ToString(),
+                                           ((string)config["DHCPServer"]
                                             == DnsServers[0].ToString()
                                             && DnsServers[1] == null).ToString()
                     };
@@ -438,13 +438,13 @@ namespace IpDns
             ManagementClass managClass = new ManagementClass("Win32_NetworkAdapterConfiguration");
             ManagementObjectCollection manag = managClass.GetInstances();
 
-            foreach (ManagementObject packet in manag)
+            foreach (ManagementObject config in manag)
             {
-                if (!(Boolean)packet["IPEnabled"] || packet["Description"].ToString() != txtArabirim.Text) continue;
+                if (!(Boolean)config["IPEnabled"] || config["Description"].ToString() != txtArabirim.Text) continue;
 
                 try
                 {
-                    packet.InvokeMethod("EnableDHCP", null);
+                    config.InvokeMethod("EnableDHCP", null);
                     return true;
                 }
                 catch (Exception ex)
