@@ -69,8 +69,8 @@ namespace IpDns
                 if (settings != null)
                 {
 
-                    // Convert.ToBoolean("") is false, so a null flag counts as not DHCP and
-                    // selects manual mode.
+                    // Convert.ToBoolean("") throws, so a null flag ends in the catch below and
+                    // keeps the designer defaults.
                     if (!Convert.ToBoolean(NullCheck(settings[5]))) // if DHCP is not enabled
                     {
                         rip2.Checked = true;
